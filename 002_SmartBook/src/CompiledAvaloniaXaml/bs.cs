@@ -75,7 +75,7 @@ namespace CompiledAvaloniaXaml
             // included, can override its setters by order. The string is converted with the
             // invariant culture, so the resulting URI never depends on the machine's locale
             // settings.
-            property_source_n_2.Source = (global::System.Uri)(object)new global::Avalonia.Markup.Xaml.Converters.AvaloniaUriTypeConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"avares://Avalonia.Themes.Default/DefaultTheme.xaml");
+            property_source_n_2.Source = (global::System.Uri)(object)new global::Avalonia.Markup.Xaml.Converters.AvaloniaUriTypeConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"avares://Avalonia.Themes.Simple/SimpleTheme.xaml");
             sp.PopParent();
             n_2.Add(property_source_n_2);
             var n_3 = parent_2;
@@ -137,33 +137,6 @@ namespace CompiledAvaloniaXaml
                 }
 
                 n_8.Setters.Add(property_source_n_8);
-                var n_9 = property_source_n_4;
-                var property_source_n_9 = new global::Avalonia.Styling.Setter();
-                property_source_n_9.Property = global::Avalonia.Controls.Primitives.TemplatedControl.ForegroundProperty;
-                {
-                    // A two-stop gradient. From offset 0 to 0.25 the brush is flat 0xff55a5ee. It
-                    // then blends to 0xff596acc, reached at offset 1. The even mix of the two
-                    // falls halfway through the blend, at 0.625. The top byte of each ARGB value
-                    // is 0xff, so both stops are fully opaque.
-                    property_source_n_9.Value = (object)new global::Avalonia.Media.LinearGradientBrush()
-                    {
-                        GradientStops =
-                        {
-                            new global::Avalonia.Media.GradientStop()
-                            {
-                                Color = global::Avalonia.Media.Color.FromUInt32(0xff55a5ee),
-                                Offset = 0.25d,
-                            },
-                            new global::Avalonia.Media.GradientStop()
-                            {
-                                Color = global::Avalonia.Media.Color.FromUInt32(0xff596acc),
-                                Offset = 1d,
-                            },
-                        },
-                    };
-                }
-
-                n_9.Setters.Add(property_source_n_9);
                 var n_10 = property_source_n_4;
                 var property_source_n_10 = new global::Avalonia.Styling.Setter();
                 property_source_n_10.Property = global::Avalonia.Controls.Primitives.TemplatedControl.ForegroundProperty;
@@ -235,10 +208,10 @@ namespace CompiledAvaloniaXaml
             var n_17 = parent_2;
             var property_source_n_17 = new global::Avalonia.Styling.Style();
             {
-                // This is matched on DrawingPresenter elements only; a Button carrying the
+                // This is matched on Image elements only; a Button carrying the
                 // ToolButton class is not affected. At 23×23 it is 3 px larger per side than the
                 // ToolBoxPath box.
-                property_source_n_17.Selector = global::Avalonia.Styling.Selectors.Class(global::Avalonia.Styling.Selectors.OfType(null, typeof(global::Avalonia.Controls.DrawingPresenter)), "ToolButton");
+                property_source_n_17.Selector = global::Avalonia.Styling.Selectors.Class(global::Avalonia.Styling.Selectors.OfType(null, typeof(global::Avalonia.Controls.Image)), "ToolButton");
                 {
                     var n_18 = property_source_n_17;
                     var property_source_n_18 = new global::Avalonia.Styling.Setter();

@@ -18,7 +18,7 @@ namespace SmartBook.Models
         /// <summary>
         /// A new brush is parsed on every access, so two reads never return the same instance.
         /// </summary>
-        public static Brush ToolBoxColor => (Brush)new BrushConverter().ConvertFromString("#f5f5f5");
+        public static Brush ToolBoxColor => new SolidColorBrush(Color.Parse("#f5f5f5"));
 
         /// <summary>
         /// Pair of book pages, the current one first and the next one second.
@@ -96,10 +96,10 @@ namespace SmartBook.Models
             }
         }
 
-        public static Brush DefaultButtonColor = (Brush)new BrushConverter().ConvertFromString("#808080");
-        public static Brush ActiveButtonColor = (Brush)new BrushConverter().ConvertFromString("#2980b9");
+        public static Brush DefaultButtonColor = new SolidColorBrush(Color.Parse("#808080"));
+        public static Brush ActiveButtonColor = new SolidColorBrush(Color.Parse("#2980b9"));
 
-        public static Brush DisabledButtonColor = (Brush)new BrushConverter().ConvertFromString("#DCDCDC");
+        public static Brush DisabledButtonColor = new SolidColorBrush(Color.Parse("#DCDCDC"));
         public static string PublisherBaseUrl; //Bu degerler App ayarlarindan gelir
         /// <summary>
         /// Stroke width used for drawing.

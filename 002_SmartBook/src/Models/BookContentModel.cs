@@ -1,5 +1,4 @@
 using SmartBook.Enums;
-using SmartBook.Methods;
 
 namespace SmartBook.Models
 {

@@ -28,6 +28,7 @@ namespace SmartBook.Models
 
         #region Fields
 
+        private string _title;
         private int _currentPage;
         private int _lastPage = 0;
         private int _rememberedPage;
@@ -45,6 +46,12 @@ namespace SmartBook.Models
         #endregion
 
         #region Properties
+        public string Title
+        {
+            get => _title;
+            set => Update(ref _title, value);
+        }
+
         /// <summary>
         /// CurrentPage, ToolBoxPosition and IsToolBoxPinned are the values restored from the saved
         /// currentbook file when the book loads.

@@ -7,7 +7,7 @@ namespace SmartBook.Models
     /// Describes one question: where it sits on its page, its answer, its classification and its
     /// gap-filling items.
     /// </summary>
-    public class Definition
+    public class Question
     {
         public double QuestionPositionLeft;
         public double QuestionPositionTop;

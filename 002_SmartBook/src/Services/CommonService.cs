@@ -12,7 +12,6 @@ using Avalonia;
 using Avalonia.Controls.ApplicationLifetimes;
 using SmartBook.Enums;
 using SmartBook.Models;
-using SmartBook.Models.Settings;
 using SmartBook.ViewModels;
 using SmartBook.Views;
 
@@ -410,6 +409,7 @@ namespace SmartBook.Services
                     {
                         using Stream s = req.GetResponse().GetResponseStream();
                         using StreamReader sr = new StreamReader(s ?? throw new InvalidOperationException());
+                        return sr.ReadToEnd();
                     }
 
                     return null;

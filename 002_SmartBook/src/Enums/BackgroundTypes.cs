@@ -1,0 +1,6 @@
+namespace SmartBook.Enums
+{
+    public enum BackgroundTypes
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace SmartBook.Enums
+{
+    public enum ToolMode
+    {
+        Default
+    }
+}

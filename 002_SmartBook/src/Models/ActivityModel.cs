@@ -1,0 +1,6 @@
+namespace SmartBook.Models
+{
+    public class ActivityModel
+    {
+    }
+}

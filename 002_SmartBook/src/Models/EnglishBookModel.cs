@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace SmartBook.Models
+{
+    /// <summary>
+    /// The book's units, read from units.json.
+    /// </summary>
+    public class EnglishBookModel
+    {
+        public List<EnglsihBookContent> Units { get; set; } = new List<EnglsihBookContent>();
+    }
+}

@@ -1,0 +1,7 @@
+namespace SmartBook.Scaling
+{
+    public interface IScalable
+    {
+        void ApplyScaling(double scalingFactor);
+    }
+}

@@ -1,0 +1,7 @@
+namespace SmartBook.ViewModels.Editor
+{
+    public interface IEditorToolContext
+    {
+        void OpenNotes();
+    }
+}

@@ -1,0 +1,6 @@
+namespace SmartBook.ViewModels.UserControls
+{
+    public class CalculatorViewModel : ViewModelBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SmartBook.ViewModels.UserControls
+{
+    public class TimerControlViewModel : ViewModelBase
+    {
+    }
+}

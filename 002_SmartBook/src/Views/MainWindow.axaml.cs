@@ -1,0 +1,12 @@
+using Avalonia.Controls;
+
+namespace SmartBook.Views
+{
+    public partial class MainWindow : Window
+    {
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+    }
+}

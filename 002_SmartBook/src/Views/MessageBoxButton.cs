@@ -1,0 +1,7 @@
+namespace SmartBook.Views
+{
+    public enum MessageBoxButton
+    {
+        Ok
+    }
+}

@@ -1,0 +1,8 @@
+namespace SmartBook.Views
+{
+    public enum MessageBoxResult
+    {
+        Ok,
+        Cancel
+    }
+}
