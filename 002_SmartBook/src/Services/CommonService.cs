@@ -375,10 +375,11 @@ namespace SmartBook.Services
                     //Getting the Web Response.
                     if (request.GetResponse() is HttpWebResponse response)
                     {
+                        //Checking the status code (before Close: on .NET Core Close disposes the response)
+                        bool ok = response.StatusCode == HttpStatusCode.OK;
                         //Closing the response
                         response.Close();
-                        //Checking the status code
-                        return response.StatusCode == HttpStatusCode.OK;
+                        return ok;
                     }
 
                     return false;
