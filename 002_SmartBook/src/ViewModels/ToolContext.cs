@@ -57,9 +57,12 @@ namespace SmartBook.ViewModels
             SaveNotes();
         }
 
-        public void RemoveNote(string note)
+        /// <summary>
+        /// Takes object because Avalonia binds a Command only to a method whose one parameter is object.
+        /// </summary>
+        public void RemoveNote(object note)
         {
-            Notes.Remove(note);
+            Notes.Remove(note as string);
             SaveNotes();
         }
 

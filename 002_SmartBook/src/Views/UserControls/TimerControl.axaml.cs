@@ -1,4 +1,6 @@
+using System;
 using Avalonia.Controls;
+using SmartBook.ViewModels.UserControls;
 
 namespace SmartBook.Views.UserControls
 {
@@ -7,6 +9,15 @@ namespace SmartBook.Views.UserControls
         public TimerControl()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// A closed timer window stops counting.
+        /// </summary>
+        protected override void OnClosed(EventArgs e)
+        {
+            (DataContext as TimerControlViewModel)?.Stop();
+            base.OnClosed(e);
         }
     }
 }
