@@ -117,9 +117,6 @@ namespace CompiledAvaloniaXaml
                 o => ((Setter)o).Value, (o, v) => ((Setter)o).Value = v, typeof(object));
         }
 
-        private static IBinding TemplateBinding(Avalonia.AvaloniaProperty property) =>
-            new Avalonia.Data.TemplateBinding(property);
-
         /// <summary>
         /// The vertical GridSplitter template.
         /// </summary>
@@ -139,7 +136,7 @@ namespace CompiledAvaloniaXaml
         private static Control Splitter()
         {
             var border = new Border();
-            border[!Border.BackgroundProperty] = TemplateBinding(TemplatedControl.BackgroundProperty);
+            border[!Border.BackgroundProperty] = new TemplateBinding(TemplatedControl.BackgroundProperty);
             return border;
         }
 

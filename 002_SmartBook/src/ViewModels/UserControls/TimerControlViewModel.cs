@@ -23,17 +23,9 @@ namespace SmartBook.ViewModels.UserControls
         /// </summary>
         public string Display => $"{(int)_elapsed.TotalMinutes:00}:{_elapsed.Seconds:00}";
 
-        public void Start()
-        {
-            _timer.Start();
-            RaisePropertyChanged(nameof(IsRunning));
-        }
+        public void Start() => _timer.Start();
 
-        public void Stop()
-        {
-            _timer.Stop();
-            RaisePropertyChanged(nameof(IsRunning));
-        }
+        public void Stop() => _timer.Stop();
 
         public void Reset()
         {
