@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Text;
 using Avalonia.Headless.XUnit;
@@ -46,10 +47,31 @@ namespace SmartBook.Tests
             Assert.False(new BookModel(null).LoadBook(mainBytes, Units, null, null, Info));
         }
 
-        [AvaloniaFact]
-        public void LoadBook_MissingInfoJson_GivesFalse()
+        [AvaloniaTheory]
+        [InlineData(null)]
+        [InlineData("{ not json")]
+        public void LoadBook_MissingOrMalformedInfoJson_GivesFalse(string info)
         {
-            Assert.False(new BookModel(null).LoadBook(Main, Units, null, null, null));
+            Assert.False(new BookModel(null).LoadBook(Main, Units, null, null, info == null ? null : Bytes(info)));
+        }
+
+        [AvaloniaFact]
+        public void LoadBook_FromBookDirectory_ReadsItsFiles()
+        {
+            string directory = Directory.CreateTempSubdirectory().FullName;
+            try
+            {
+                File.WriteAllBytes(Path.Combine(directory, "main.json"), Main);
+                File.WriteAllBytes(Path.Combine(directory, "units.json"), Units);
+                File.WriteAllBytes(Path.Combine(directory, "info.Json"), Info);
+                Assert.True(new BookModel(directory).LoadBook());
+                Assert.Equal("Deneme Kitabı", App.ToolContext.CurrentBook.Title);
+                Assert.Equal(5, App.ToolContext.CurrentBook.BookContents.Count);
+            }
+            finally
+            {
+                Directory.Delete(directory, true);
+            }
         }
 
         [Fact]

@@ -55,7 +55,8 @@ namespace SmartBook.Models
             byte[] activityJson = null;
             byte[] infoJson = null;
             // With no book directory, every definition file is read from the embedded JSON
-            // resources.
+            // resources; otherwise from the files of the same names in that directory, a missing
+            // file counting as an absent resource.
             if (string.IsNullOrEmpty(_bookDirectory))
             {
                 ResourceManager rm = new ResourceManager(ResourceType.JsonResource, Assembly.GetExecutingAssembly());
@@ -64,6 +65,15 @@ namespace SmartBook.Models
                 definitionJson = GetResourceObject(rm.GetObject("Definition.json"));
                 activityJson = GetResourceObject(rm.GetObject("Activities.json"));
                 infoJson = GetResourceObject(rm.GetObject("info.Json"));
+            }
+            else
+            {
+                byte[] ReadFile(string name) => File.Exists(Path.Combine(_bookDirectory, name)) ? File.ReadAllBytes(Path.Combine(_bookDirectory, name)) : null;
+                mainJson = ReadFile("main.json");
+                unitJson = ReadFile("units.json");
+                definitionJson = ReadFile("Definition.json");
+                activityJson = ReadFile("Activities.json");
+                infoJson = ReadFile("info.Json");
             }
 
             return LoadBook(mainJson, unitJson, definitionJson, activityJson, infoJson);
@@ -200,8 +210,8 @@ namespace SmartBook.Models
         {
             try
             {
-                // This throw is caught just below, which leaves BookInfo unset. SetCurrentBook
-                // then fails, so LoadBook returns false.
+                // This throw, like malformed JSON, is caught just below, which clears BookInfo.
+                // SetCurrentBook then fails, so LoadBook returns false.
                 if (infoJson == null)
                 {
                     throw new Exception("Info.json dosyası bulunamıyor!");
@@ -218,6 +228,7 @@ namespace SmartBook.Models
             }
             catch (Exception)
             {
+                BookInfo = null;
             }
         }
 
