@@ -10,6 +10,7 @@ using Avalonia.Headless.XUnit;
 using Avalonia.Input;
 using Avalonia.Interactivity;
 using Avalonia.Layout;
+using Avalonia.Media;
 using Avalonia.Threading;
 using Avalonia.VisualTree;
 using SmartBook.Models;
@@ -200,6 +201,9 @@ namespace SmartBook.Tests
             book.ToolBoxPosition = Matrix.Identity;
             using var desktop = new Desktop();
             var window = desktop.Main;
+            // With ToolBoxWithBg set, the toolbox takes the menu image brush, and keeps the setting.
+            Assert.IsType<ImageBrush>(desktop.ToolBox.FindControl<Border>("ToolBoxBorder").Background);
+            Assert.True(AppSettingsModel.ToolBoxWithBg);
 
             window.MouseDown(new Point(3, 3), MouseButton.Left);
             window.MouseMove(new Point(53, 23));

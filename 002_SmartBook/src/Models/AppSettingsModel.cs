@@ -49,7 +49,6 @@ namespace SmartBook.Models
 
         public static void SetBg(Border border)
         {
-            ToolBoxWithBg = false;
             if (ToolBoxWithBg)
             {
                 ImageBrush brush = new ImageBrush
