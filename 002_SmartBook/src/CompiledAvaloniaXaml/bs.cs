@@ -137,16 +137,33 @@ namespace CompiledAvaloniaXaml
                 }
 
                 n_8.Setters.Add(property_source_n_8);
-                var n_10 = property_source_n_4;
-                var property_source_n_10 = new global::Avalonia.Styling.Setter();
-                property_source_n_10.Property = global::Avalonia.Controls.Primitives.TemplatedControl.ForegroundProperty;
-                // Reads AppSettingsModel.DefaultButtonColor once, at the moment this method runs.
-                // The DynamicResource setters further down follow their resource, but this one
-                // does not: reassigning that member afterwards does not reach the styles already
-                // built here. Every other DefaultButtonColor and ToolBoxColor setter in this file
-                // behaves the same way.
-                property_source_n_10.Value = (global::SmartBook.Models.AppSettingsModel.DefaultButtonColor);
-                n_10.Setters.Add(property_source_n_10);
+                var n_9 = property_source_n_4;
+                var property_source_n_9 = new global::Avalonia.Styling.Setter();
+                property_source_n_9.Property = global::Avalonia.Controls.Primitives.TemplatedControl.ForegroundProperty;
+                {
+                    // A two-stop gradient. From offset 0 to 0.25 the brush is flat 0xff55a5ee. It
+                    // then blends to 0xff596acc, reached at offset 1. The even mix of the two
+                    // falls halfway through the blend, at 0.625. The top byte of each ARGB value
+                    // is 0xff, so both stops are fully opaque.
+                    property_source_n_9.Value = (object)new global::Avalonia.Media.LinearGradientBrush()
+                    {
+                        GradientStops =
+                        {
+                            new global::Avalonia.Media.GradientStop()
+                            {
+                                Color = global::Avalonia.Media.Color.FromUInt32(0xff55a5ee),
+                                Offset = 0.25d,
+                            },
+                            new global::Avalonia.Media.GradientStop()
+                            {
+                                Color = global::Avalonia.Media.Color.FromUInt32(0xff596acc),
+                                Offset = 1d,
+                            },
+                        },
+                    };
+                }
+
+                n_9.Setters.Add(property_source_n_9);
             }
 
             sp.PopParent();
