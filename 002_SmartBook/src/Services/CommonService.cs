@@ -242,7 +242,7 @@ namespace SmartBook.Services
             {
                 startMemoryStream.Write(passedImage, 0, passedImage.Length);
 
-                System.Drawing.Bitmap newImage = new System.Drawing.Bitmap(startMemoryStream);
+                using System.Drawing.Bitmap newImage = new System.Drawing.Bitmap(startMemoryStream);
 
                 int newHeight;
                 int newWidth;
@@ -257,7 +257,10 @@ namespace SmartBook.Services
                     newHeight = (int) (((double) largestSide / (double) newImage.Width) * (double) newImage.Height);
                 }
 
-                ResizeImage(newImage, newWidth, newHeight).Save(newMemoryStream, System.Drawing.Imaging.ImageFormat.Jpeg);
+                using (System.Drawing.Bitmap resizedImage = ResizeImage(newImage, newWidth, newHeight))
+                {
+                    resizedImage.Save(newMemoryStream, System.Drawing.Imaging.ImageFormat.Jpeg);
+                }
 
                 returnedThumbnail = newMemoryStream.ToArray();
             }
