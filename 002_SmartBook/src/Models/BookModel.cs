@@ -68,7 +68,12 @@ namespace SmartBook.Models
             }
             else
             {
-                byte[] ReadFile(string name) => File.Exists(Path.Combine(_bookDirectory, name)) ? File.ReadAllBytes(Path.Combine(_bookDirectory, name)) : null;
+                byte[] ReadFile(string name)
+                {
+                    string path = Path.Combine(_bookDirectory, name);
+                    return File.Exists(path) ? File.ReadAllBytes(path) : null;
+                }
+
                 mainJson = ReadFile("main.json");
                 unitJson = ReadFile("units.json");
                 definitionJson = ReadFile("Definition.json");
