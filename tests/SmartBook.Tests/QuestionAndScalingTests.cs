@@ -13,20 +13,20 @@ namespace SmartBook.Tests
         public void Questions_ShowOnTheirPage_WithLabelAnswerAndClose()
         {
             var window = UiHelper.OpenMainWindow();
-            var canvas = window.Find<Canvas>("QuestionCanvas");
+            var canvas = window.FindControl<Canvas>("QuestionCanvas");
             var book = App.ToolContext.CurrentBook;
 
             Assert.Equal(new[] { 80d, 80 }, canvas.Children.Select(Canvas.GetLeft));
             Assert.Equal(new[] { 300d, 500 }, canvas.Children.Select(Canvas.GetTop));
             window.Click(canvas.Children.OfType<Button>().Last());
             Assert.Equal(2, book.CurrentQuestion.QuestionNo);
-            Assert.True(window.Find<Border>("QuestionPanel").IsVisible);
-            Assert.Equal("Soru: 2, Test: 1, Sayfa: 1", window.Find<TextBlock>("QuestionText").Text);
-            window.Click(window.Find<Button>("AnswerButton"));
-            Assert.Equal("D", window.Find<TextBlock>("AnswerText").Text);
-            window.Click(window.Find<Button>("CloseQuestionButton"));
+            Assert.True(window.FindControl<Border>("QuestionPanel").IsVisible);
+            Assert.Equal("Soru: 2, Test: 1, Sayfa: 1", window.FindControl<TextBlock>("QuestionText").Text);
+            window.Click(window.FindControl<Button>("AnswerButton"));
+            Assert.Equal("D", window.FindControl<TextBlock>("AnswerText").Text);
+            window.Click(window.FindControl<Button>("CloseQuestionButton"));
             Assert.Null(book.CurrentQuestion);
-            Assert.False(window.Find<Border>("QuestionPanel").IsVisible);
+            Assert.False(window.FindControl<Border>("QuestionPanel").IsVisible);
 
             book.GoToPage(3);
             Assert.Empty(canvas.Children);
@@ -36,14 +36,14 @@ namespace SmartBook.Tests
         public void Scaling_DoublingTheWindowWidth_DoublesTheScaledFonts()
         {
             var window = UiHelper.OpenMainWindow();
-            var label = window.Find<TextBlock>("PageLabel");
+            var label = window.FindControl<TextBlock>("PageLabel");
             window.UpdateLayout();
 
             window.Width *= 2;
             window.UpdateLayout();
             Dispatcher.UIThread.RunJobs();
             Assert.Equal(32, label.FontSize);
-            Assert.Equal(28, window.Find<ListBox>("Contents").FontSize);
+            Assert.Equal(28, window.FindControl<ListBox>("Contents").FontSize);
             window.Width /= 2;
             window.UpdateLayout();
             Dispatcher.UIThread.RunJobs();

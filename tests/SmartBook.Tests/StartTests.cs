@@ -21,8 +21,8 @@ namespace SmartBook.Tests
 
             Assert.Equal("Örnek Kitap", window.Title);
             Assert.Equal(1, App.ToolContext.CurrentBook.CurrentPage);
-            Assert.Equal("Kapak", window.Find<TextBlock>("PageLabel").Text);
-            Assert.Equal(600, window.Find<Image>("PageImage").Source.Size.Width);
+            Assert.Equal("Kapak", window.FindControl<TextBlock>("PageLabel").Text);
+            Assert.Equal(600, window.FindControl<Image>("PageImage").Source.Size.Width);
             // Border.ToolBoxBorder of bs.cs gives the toolbox its rounded corners.
             Border toolBox = window.GetVisualDescendants().OfType<Border>().Single(b => b.Classes.Contains("ToolBoxBorder"));
             Assert.Equal(new CornerRadius(5), toolBox.CornerRadius);
@@ -33,13 +33,13 @@ namespace SmartBook.Tests
         {
             var window = UiHelper.OpenMainWindow();
             var book = App.ToolContext.CurrentBook;
-            var next = window.Find<Button>("NextButton");
+            var next = window.FindControl<Button>("NextButton");
 
             window.Click(next);
             Assert.Equal(2, book.CurrentPage);
-            Assert.Equal("2", window.Find<TextBlock>("PageLabel").Text);
-            window.Click(window.Find<Button>("PreviousButton"));
-            window.Click(window.Find<Button>("PreviousButton"));
+            Assert.Equal("2", window.FindControl<TextBlock>("PageLabel").Text);
+            window.Click(window.FindControl<Button>("PreviousButton"));
+            window.Click(window.FindControl<Button>("PreviousButton"));
             Assert.Equal(1, book.CurrentPage);
 
             book.GoToPage(6);
@@ -57,7 +57,7 @@ namespace SmartBook.Tests
         {
             var window = UiHelper.OpenMainWindow();
             var book = App.ToolContext.CurrentBook;
-            Button Key(string content) => window.Find<UniformGrid>("NumPadButtons").Children.OfType<Button>()
+            Button Key(string content) => window.FindControl<UniformGrid>("NumPadButtons").Children.OfType<Button>()
                 .Single(b => (string)b.Content == content);
 
             window.Click(Key("7"));
@@ -65,7 +65,7 @@ namespace SmartBook.Tests
             window.Click(Key("Sil"));
             Assert.Equal(0, book.NumPadPage);
             window.Click(Key("4"));
-            Assert.Equal("4", window.Find<TextBlock>("NumPadText").Text);
+            Assert.Equal("4", window.FindControl<TextBlock>("NumPadText").Text);
             window.Click(Key("Git"));
             Assert.Equal(4, book.CurrentPage);
             Assert.Equal(0, book.NumPadPage);
@@ -75,7 +75,7 @@ namespace SmartBook.Tests
         public void Contents_ChoosingARow_GoesToItsStartPage()
         {
             var window = UiHelper.OpenMainWindow();
-            var contents = window.Find<ListBox>("Contents");
+            var contents = window.FindControl<ListBox>("Contents");
 
             Assert.Equal(new[] { 5d, 10, 15, 5, 10 }, App.ToolContext.CurrentBook.BookContents.Select(c => c.Margin));
             contents.SelectedIndex = 3;
@@ -107,8 +107,8 @@ namespace SmartBook.Tests
             var ok = MessageBox.Show(owner, "Metin", "Başlık", "ADV1-2", MessageBoxButton.Ok);
             var box = owner.OwnedWindows.OfType<MessageBox>().Single();
             Assert.Equal("Başlık", box.Title);
-            Assert.Equal("ADV1-2", box.Find<TextBlock>("Code").Text);
-            box.Click(box.Find<Button>("OkButton"));
+            Assert.Equal("ADV1-2", box.FindControl<TextBlock>("Code").Text);
+            box.Click(box.FindControl<Button>("OkButton"));
             Assert.Equal(MessageBoxResult.Ok, ok.Result);
 
             var closed = MessageBox.Show(owner, "Metin", "Başlık", "", MessageBoxButton.Ok);

@@ -33,7 +33,5 @@ namespace SmartBook.Tests
             window.MouseDown(center, MouseButton.Left);
             window.MouseUp(center, MouseButton.Left);
         }
-
-        public static T Find<T>(this Control root, string name) where T : Control => root.FindControl<T>(name);
     }
 }
