@@ -19,7 +19,7 @@ namespace SmartBook.Tests
         [Fact]
         public void GetResourceBytes_GivesPageImage_EncryptedWhenAsked()
         {
-            byte[] file = File.ReadAllBytes(Path.Combine(RepoRoot(), "002_SmartBook", "Pages", "p1.adv"));
+            byte[] file = File.ReadAllBytes(Path.Combine(RepoRoot(), "SmartBook", "Pages", "p1.adv"));
 
             // Crypted first: reading it must not change what a later plain read gives.
             byte[] crypted = ResourceReader.GetResourceBytes(ResourceType.PageResource, "p1.adv", true);
