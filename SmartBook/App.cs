@@ -16,7 +16,7 @@ namespace SmartBook
         public override void Initialize()
         {
             var styles = new Styles();
-            CompiledAvaloniaXaml.bs.ol(null, styles);
+            CompiledAvaloniaXaml.AvaloniaResources.Populate(null, styles);
             Styles.Add(styles);
         }
 

@@ -23,7 +23,7 @@ namespace SmartBook.Tests
             Assert.Equal(1, App.ToolContext.CurrentBook.CurrentPage);
             Assert.Equal("Kapak", window.FindControl<TextBlock>("PageLabel").Text);
             Assert.Equal(600, window.FindControl<Image>("PageImage").Source.Size.Width);
-            // Border.ToolBoxBorder of bs.cs gives the toolbox its rounded corners.
+            // Border.ToolBoxBorder of AvaloniaResources.cs gives the toolbox its rounded corners.
             Border toolBox = window.GetVisualDescendants().OfType<Border>().Single(b => b.Classes.Contains("ToolBoxBorder"));
             Assert.Equal(new CornerRadius(5), toolBox.CornerRadius);
         }

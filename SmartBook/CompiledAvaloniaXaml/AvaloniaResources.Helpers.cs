@@ -14,15 +14,17 @@ using Avalonia.Styling;
 namespace CompiledAvaloniaXaml
 {
     /// <summary>
-    /// The runtime helpers that bs.ol calls. They are nested so that they do not clash with the
-    /// XamlIlContext and XamlIlHelpers that the XAML compiler emits for the project's own .axaml files.
+    /// The runtime helpers that AvaloniaResources.Populate calls. They are nested so that they do not
+    /// clash with the XamlIlContext and XamlIlHelpers that the XAML compiler emits for the project's
+    /// own .axaml files.
     /// </summary>
-    internal partial class bs
+    internal partial class AvaloniaResources
     {
         internal static class XamlIlContext
         {
             /// <summary>
-            /// The service provider (and converter context) handed to converters and markup extensions while bs.ol runs.
+            /// The service provider (and converter context) handed to converters and markup extensions
+            /// while AvaloniaResources.Populate runs.
             /// </summary>
             public class Context<TTarget> : ITypeDescriptorContext, IRootObjectProvider, IUriContext, IProvideValueTarget,
                 IAvaloniaXamlIlParentStackProvider, IAvaloniaXamlIlEagerParentStackProvider
@@ -98,9 +100,9 @@ namespace CompiledAvaloniaXaml
         /// <summary>
         /// The XML namespaces of Style.axaml; nothing in it asks for one.
         /// </summary>
-        internal class bv : IAvaloniaXamlIlXmlNamespaceInfoProvider
+        internal class NamespaceInfo : IAvaloniaXamlIlXmlNamespaceInfoProvider
         {
-            public static readonly bv Singleton = new bv();
+            public static readonly NamespaceInfo Singleton = new NamespaceInfo();
 
             public IReadOnlyDictionary<string, IReadOnlyList<AvaloniaXamlIlXmlNamespaceInfo>> XmlNamespaces { get; } =
                 new Dictionary<string, IReadOnlyList<AvaloniaXamlIlXmlNamespaceInfo>>();
@@ -111,9 +113,9 @@ namespace CompiledAvaloniaXaml
             private static IPropertyInfo _setterValue;
 
             /// <summary>
-            /// The Value property of Setter, the target of every DynamicResource in bs.ol.
+            /// The Value property of Setter, the target of every DynamicResource in AvaloniaResources.Populate.
             /// </summary>
-            public static IPropertyInfo of() => _setterValue ??= new ClrPropertyInfo("Value",
+            public static IPropertyInfo SetterValueProperty() => _setterValue ??= new ClrPropertyInfo("Value",
                 o => ((Setter)o).Value, (o, v) => ((Setter)o).Value = v, typeof(object));
         }
 

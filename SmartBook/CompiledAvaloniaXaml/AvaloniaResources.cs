@@ -35,7 +35,7 @@ namespace CompiledAvaloniaXaml
 {
     // Generated from: Styles/Style.axaml
     [EditorBrowsable(EditorBrowsableState.Never)]
-    internal partial class bs
+    internal partial class AvaloniaResources
     {
         /// <summary>
         /// Fills the given Styles collection in a fixed order: the two includes first, then every
@@ -45,12 +45,12 @@ namespace CompiledAvaloniaXaml
         /// the same control and property. Moving a block up or down can change which look wins. A
         /// value set directly on a control in markup still outranks every setter here.
         /// </summary>
-        public static void ol(IServiceProvider prov, global::Avalonia.Styling.Styles obj)
+        public static void Populate(IServiceProvider prov, global::Avalonia.Styling.Styles obj)
         {
             // The context carries this file's URI as its base. Relative include paths further down
             // are resolved against it. Converters and markup extensions are given sp, so they can
             // reach this context, and through it the root set below, without a separate parameter.
-            var sp = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(prov, new object[]{ bv.Singleton }, "avares://SmartBook/Styles/Style.axaml");
+            var sp = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(prov, new object[]{ NamespaceInfo.Singleton }, "avares://SmartBook/Styles/Style.axaml");
             // Both roots are set to obj before any style is built, so anything that asks sp for
             // the root while this method runs gets the collection being filled.
             sp.RootObject = obj;
@@ -857,7 +857,7 @@ namespace CompiledAvaloniaXaml
                     // seeing this setter as its target. The same set, call, clear pattern is used
                     // by every DynamicResource setter below, and the three lines must stay
                     // together.
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     // DynamicResource: "DarkCheckerBoard" is looked up by key at run time in the
                     // resources in scope of each styled border, not copied now. The background
                     // follows along if that resource is later replaced. The key must match the
@@ -957,7 +957,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_94);
                 {
                     parent_94.Property = global::Avalonia.Controls.Primitives.TemplatedControl.FontSizeProperty;
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     parent_94.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
@@ -992,7 +992,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_97);
                 {
                     parent_97.Property = global::Avalonia.Controls.Presenters.ContentPresenter.BackgroundProperty;
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     parent_97.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeControlMidBrush").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
@@ -1020,7 +1020,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_99);
                 {
                     parent_99.Property = global::Avalonia.Controls.Presenters.ContentPresenter.BackgroundProperty;
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     parent_99.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeControlDarkBrush").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
@@ -1062,7 +1062,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_103);
                 {
                     parent_103.Property = global::Avalonia.Controls.Primitives.TemplatedControl.FontSizeProperty;
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     parent_103.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
@@ -1112,7 +1112,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_108);
                 {
                     parent_108.Property = global::Avalonia.Controls.Primitives.TemplatedControl.FontSizeProperty;
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     parent_108.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
@@ -1494,7 +1494,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_146);
                 {
                     parent_146.Property = global::Avalonia.Controls.Primitives.TemplatedControl.FontSizeProperty;
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     parent_146.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
@@ -1534,7 +1534,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_150);
                 {
                     parent_150.Property = global::Avalonia.Controls.TextBlock.FontSizeProperty;
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     // TextBlock is not a TemplatedControl, so this setter names TextBlock's own
                     // font size property. The value is bound to the FontSizeNormal resource and
                     // follows it when it changes.
@@ -1590,7 +1590,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_155);
                 {
                     parent_155.Property = global::Avalonia.Controls.TextBlock.FontSizeProperty;
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     parent_155.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
@@ -1650,7 +1650,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_161);
                 {
                     parent_161.Property = global::Avalonia.Controls.Primitives.TemplatedControl.FontSizeProperty;
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     parent_161.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
@@ -1770,7 +1770,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_173);
                 {
                     parent_173.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     // Resolved per item at run time, so replacing ThemeBackgroundBrush recolours
                     // the tabs without rebuilding these styles.
                     parent_173.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeBackgroundBrush").ProvideValue(sp);
@@ -1785,7 +1785,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_174);
                 {
                     parent_174.Property = global::Avalonia.Controls.Primitives.TemplatedControl.FontSizeProperty;
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     parent_174.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
@@ -1798,7 +1798,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_175);
                 {
                     parent_175.Property = global::Avalonia.Controls.Primitives.TemplatedControl.ForegroundProperty;
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     parent_175.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeForegroundLowBrush").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
@@ -1846,7 +1846,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_180);
                 {
                     parent_180.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     // Hover colour for unselected items. The later :selected styles override it
                     // whenever the item is also selected.
                     parent_180.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeAccentBrush3").ProvideValue(sp);
@@ -1874,7 +1874,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_182);
                 {
                     parent_182.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     parent_182.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeAccentBrush2").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
@@ -1902,7 +1902,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_184);
                 {
                     parent_184.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     parent_184.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeAccentBrush2").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
@@ -1926,7 +1926,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_186);
                 {
                     parent_186.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     parent_186.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeAccentBrush2").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
@@ -1953,7 +1953,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_188);
                 {
                     parent_188.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     parent_188.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeAccentBrush2").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
@@ -2027,7 +2027,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_195);
                 {
                     parent_195.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     parent_195.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeAccentBrush3").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
@@ -2055,7 +2055,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_197);
                 {
                     parent_197.Property = global::Avalonia.Controls.Shapes.Shape.FillProperty;
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     parent_197.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeForegroundLowBrush").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
@@ -2082,7 +2082,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_199);
                 {
                     parent_199.Property = global::Avalonia.Controls.Shapes.Shape.FillProperty;
-                    sp.ProvideTargetProperty = XamlIlHelpers.of();
+                    sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     parent_199.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeForegroundLowBrush").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
