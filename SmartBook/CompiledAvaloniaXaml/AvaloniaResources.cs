@@ -68,21 +68,21 @@ namespace CompiledAvaloniaXaml
             var n_2 = parent_2;
             // Constructed with sp so the include keeps the context's base URI. That base is what
             // lets the relative Source in the second include resolve.
-            var property_source_n_2 = new global::Avalonia.Markup.Xaml.Styling.StyleInclude((IServiceProvider)sp);
+            var property_source_n_2 = new global::Avalonia.Markup.Xaml.Styling.StyleInclude(sp);
             p = property_source_n_2;
             sp.PushParent(p);
             // The built-in default theme is added first, so every style after it, local or
             // included, can override its setters by order. The string is converted with the
             // invariant culture, so the resulting URI never depends on the machine's locale
             // settings.
-            property_source_n_2.Source = (global::System.Uri)(object)new global::Avalonia.Markup.Xaml.Converters.AvaloniaUriTypeConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"avares://Avalonia.Themes.Simple/SimpleTheme.xaml");
+            property_source_n_2.Source = (global::System.Uri)new global::Avalonia.Markup.Xaml.Converters.AvaloniaUriTypeConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "avares://Avalonia.Themes.Simple/SimpleTheme.xaml");
             sp.PopParent();
             n_2.Add(property_source_n_2);
             var n_3 = parent_2;
-            var property_source_n_3 = new global::Avalonia.Markup.Xaml.Styling.StyleInclude((IServiceProvider)sp);
+            var property_source_n_3 = new global::Avalonia.Markup.Xaml.Styling.StyleInclude(sp);
             p = property_source_n_3;
             sp.PushParent(p);
-            property_source_n_3.Source = (global::System.Uri)(object)new global::Avalonia.Markup.Xaml.Converters.AvaloniaUriTypeConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"/Styles/Accents/BaseLight.axaml");
+            property_source_n_3.Source = (global::System.Uri)new global::Avalonia.Markup.Xaml.Converters.AvaloniaUriTypeConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "/Styles/Accents/BaseLight.axaml");
             sp.PopParent();
             n_3.Add(property_source_n_3);
 
@@ -106,7 +106,7 @@ namespace CompiledAvaloniaXaml
                     // "Transparent" still gives the button a background, so the whole button area
                     // takes pointer input. With no background at all, only the drawn content
                     // would.
-                    parent_5.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"Transparent");
+                    parent_5.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "Transparent");
                 }
 
                 sp.PopParent();
@@ -133,7 +133,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_8 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_8.Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty;
-                    property_source_n_8.Value = (object) new global::Avalonia.Thickness(left: 5d, top: 5d, right: 5d, bottom: 5d);
+                    property_source_n_8.Value = new global::Avalonia.Thickness(left: 5d, top: 5d, right: 5d, bottom: 5d);
                 }
 
                 n_8.Setters.Add(property_source_n_8);
@@ -145,7 +145,7 @@ namespace CompiledAvaloniaXaml
                     // then blends to 0xff596acc, reached at offset 1. The even mix of the two
                     // falls halfway through the blend, at 0.625. The top byte of each ARGB value
                     // is 0xff, so both stops are fully opaque.
-                    property_source_n_9.Value = (object)new global::Avalonia.Media.LinearGradientBrush()
+                    property_source_n_9.Value = new global::Avalonia.Media.LinearGradientBrush()
                     {
                         GradientStops =
                         {
@@ -181,7 +181,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_12 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_12.Property = global::Avalonia.Layout.Layoutable.WidthProperty;
-                        property_source_n_12.Value = (object)20d;
+                        property_source_n_12.Value = 20d;
                     }
 
                     n_12.Setters.Add(property_source_n_12);
@@ -189,7 +189,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_13 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_13.Property = global::Avalonia.Layout.Layoutable.HeightProperty;
-                        property_source_n_13.Value = (object)20d;
+                        property_source_n_13.Value = 20d;
                     }
 
                     n_13.Setters.Add(property_source_n_13);
@@ -234,7 +234,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_18 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_18.Property = global::Avalonia.Layout.Layoutable.WidthProperty;
-                        property_source_n_18.Value = (object)23d;
+                        property_source_n_18.Value = 23d;
                     }
 
                     n_18.Setters.Add(property_source_n_18);
@@ -242,7 +242,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_19 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_19.Property = global::Avalonia.Layout.Layoutable.HeightProperty;
-                        property_source_n_19.Value = (object)23d;
+                        property_source_n_19.Value = 23d;
                     }
 
                     n_19.Setters.Add(property_source_n_19);
@@ -265,7 +265,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_21 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_21.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                    property_source_n_21.Value = (object) new global::Avalonia.Thickness(left: 3d, top: 3d, right: 3d, bottom: 3d);
+                    property_source_n_21.Value = new global::Avalonia.Thickness(left: 3d, top: 3d, right: 3d, bottom: 3d);
                 }
 
                 n_21.Setters.Add(property_source_n_21);
@@ -273,7 +273,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_22 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_22.Property = global::Avalonia.Layout.Layoutable.WidthProperty;
-                    property_source_n_22.Value = (object)25d;
+                    property_source_n_22.Value = 25d;
                 }
 
                 n_22.Setters.Add(property_source_n_22);
@@ -281,7 +281,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_23 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_23.Property = global::Avalonia.Layout.Layoutable.HeightProperty;
-                    property_source_n_23.Value = (object)25d;
+                    property_source_n_23.Value = 25d;
                 }
 
                 n_23.Setters.Add(property_source_n_23);
@@ -291,7 +291,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_24);
                 {
                     parent_24.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BorderBrushProperty;
-                    parent_24.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"White");
+                    parent_24.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "White");
                 }
 
                 sp.PopParent();
@@ -300,7 +300,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_25 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_25.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BorderThicknessProperty;
-                    property_source_n_25.Value = (object) new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
+                    property_source_n_25.Value = new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
                 }
 
                 n_25.Setters.Add(property_source_n_25);
@@ -310,7 +310,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_26);
                 {
                     parent_26.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
-                    parent_26.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"Transparent");
+                    parent_26.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "Transparent");
                 }
 
                 sp.PopParent();
@@ -319,7 +319,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_27 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_27.Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty;
-                    property_source_n_27.Value = (object) new global::Avalonia.Thickness(left: 6d, top: 6d, right: 6d, bottom: 6d);
+                    property_source_n_27.Value = new global::Avalonia.Thickness(left: 6d, top: 6d, right: 6d, bottom: 6d);
                 }
 
                 n_27.Setters.Add(property_source_n_27);
@@ -341,7 +341,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_29 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_29.Property = global::Avalonia.Controls.Presenters.ContentPresenter.CornerRadiusProperty;
-                        property_source_n_29.Value = (object) new global::Avalonia.CornerRadius(topLeft: 20d, topRight: 20d, bottomRight: 20d, bottomLeft: 20d);
+                        property_source_n_29.Value = new global::Avalonia.CornerRadius(topLeft: 20d, topRight: 20d, bottomRight: 20d, bottomLeft: 20d);
                     }
 
                     n_29.Setters.Add(property_source_n_29);
@@ -369,7 +369,7 @@ namespace CompiledAvaloniaXaml
                     // #80e0e0e0 has alpha 0x80, that is 128/255 or about 50 %. The hover tint is
                     // therefore half see-through, and whatever lies behind the presenter shows
                     // through it.
-                    parent_31.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"#80e0e0e0");
+                    parent_31.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "#80e0e0e0");
                 }
 
                 sp.PopParent();
@@ -394,7 +394,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_33);
                 {
                     parent_33.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
-                    parent_33.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"Transparent");
+                    parent_33.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "Transparent");
                 }
 
                 sp.PopParent();
@@ -411,7 +411,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_35 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_35.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                    property_source_n_35.Value = (object) new global::Avalonia.Thickness(left: 5d, top: 5d, right: 5d, bottom: 5d);
+                    property_source_n_35.Value = new global::Avalonia.Thickness(left: 5d, top: 5d, right: 5d, bottom: 5d);
                 }
 
                 n_35.Setters.Add(property_source_n_35);
@@ -437,7 +437,7 @@ namespace CompiledAvaloniaXaml
                     property_source_n_38.Property = global::Avalonia.Controls.Primitives.TemplatedControl.FontSizeProperty;
                     // Fixed at 18 rather than bound to FontSizeNormal, so calculator text does not
                     // follow changes to that resource.
-                    property_source_n_38.Value = (object)18d;
+                    property_source_n_38.Value = 18d;
                 }
 
                 n_38.Setters.Add(property_source_n_38);
@@ -445,7 +445,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_39 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_39.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BorderThicknessProperty;
-                    property_source_n_39.Value = (object) new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
+                    property_source_n_39.Value = new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
                 }
 
                 n_39.Setters.Add(property_source_n_39);
@@ -469,7 +469,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_42 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_42.Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty;
-                    property_source_n_42.Value = (object) new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
+                    property_source_n_42.Value = new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
                 }
 
                 n_42.Setters.Add(property_source_n_42);
@@ -492,7 +492,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_44);
                 {
                     parent_44.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
-                    parent_44.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"Transparent");
+                    parent_44.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "Transparent");
                 }
 
                 sp.PopParent();
@@ -501,7 +501,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_45 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_45.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                    property_source_n_45.Value = (object) new global::Avalonia.Thickness(left: 5d, top: 5d, right: 5d, bottom: 5d);
+                    property_source_n_45.Value = new global::Avalonia.Thickness(left: 5d, top: 5d, right: 5d, bottom: 5d);
                 }
 
                 n_45.Setters.Add(property_source_n_45);
@@ -527,7 +527,7 @@ namespace CompiledAvaloniaXaml
                     property_source_n_48.Property = global::Avalonia.Controls.Primitives.TemplatedControl.FontSizeProperty;
                     // The same fixed 18 as the calculator buttons. It is written separately, so a
                     // change here does not reach them.
-                    property_source_n_48.Value = (object)18d;
+                    property_source_n_48.Value = 18d;
                 }
 
                 n_48.Setters.Add(property_source_n_48);
@@ -551,7 +551,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_51 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_51.Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty;
-                    property_source_n_51.Value = (object) new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
+                    property_source_n_51.Value = new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
                 }
 
                 n_51.Setters.Add(property_source_n_51);
@@ -574,7 +574,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_53);
                 {
                     parent_53.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
-                    parent_53.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"Transparent");
+                    parent_53.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "Transparent");
                 }
 
                 sp.PopParent();
@@ -583,7 +583,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_54 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_54.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                    property_source_n_54.Value = (object) new global::Avalonia.Thickness(left: 5d, top: 5d, right: 5d, bottom: 5d);
+                    property_source_n_54.Value = new global::Avalonia.Thickness(left: 5d, top: 5d, right: 5d, bottom: 5d);
                 }
 
                 n_54.Setters.Add(property_source_n_54);
@@ -607,7 +607,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_57 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_57.Property = global::Avalonia.Controls.Primitives.TemplatedControl.FontSizeProperty;
-                    property_source_n_57.Value = (object)18d;
+                    property_source_n_57.Value = 18d;
                 }
 
                 n_57.Setters.Add(property_source_n_57);
@@ -631,7 +631,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_60 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_60.Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty;
-                    property_source_n_60.Value = (object) new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
+                    property_source_n_60.Value = new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
                 }
 
                 n_60.Setters.Add(property_source_n_60);
@@ -654,7 +654,7 @@ namespace CompiledAvaloniaXaml
                         // Border is a Decorator, so padding is set through Decorator's property
                         // rather than TemplatedControl's.
                         property_source_n_62.Property = global::Avalonia.Controls.Decorator.PaddingProperty;
-                        property_source_n_62.Value = (object) new global::Avalonia.Thickness(left: 10d, top: 5d, right: 10d, bottom: 5d);
+                        property_source_n_62.Value = new global::Avalonia.Thickness(left: 10d, top: 5d, right: 10d, bottom: 5d);
                     }
 
                     n_62.Setters.Add(property_source_n_62);
@@ -662,7 +662,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_63 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_63.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                        property_source_n_63.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                        property_source_n_63.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                     }
 
                     n_63.Setters.Add(property_source_n_63);
@@ -678,7 +678,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_65 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_65.Property = global::Avalonia.Controls.Border.CornerRadiusProperty;
-                        property_source_n_65.Value = (object) new global::Avalonia.CornerRadius(topLeft: 8d, topRight: 8d, bottomRight: 8d, bottomLeft: 8d);
+                        property_source_n_65.Value = new global::Avalonia.CornerRadius(topLeft: 8d, topRight: 8d, bottomRight: 8d, bottomLeft: 8d);
                     }
 
                     n_65.Setters.Add(property_source_n_65);
@@ -696,7 +696,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_67 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_67.Property = global::Avalonia.Controls.Border.BorderThicknessProperty;
-                        property_source_n_67.Value = (object) new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
+                        property_source_n_67.Value = new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
                     }
 
                     n_67.Setters.Add(property_source_n_67);
@@ -724,7 +724,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_70 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_70.Property = global::Avalonia.Controls.Decorator.PaddingProperty;
-                        property_source_n_70.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                        property_source_n_70.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                     }
 
                     n_70.Setters.Add(property_source_n_70);
@@ -732,7 +732,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_71 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_71.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                        property_source_n_71.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                        property_source_n_71.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                     }
 
                     n_71.Setters.Add(property_source_n_71);
@@ -740,7 +740,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_72 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_72.Property = global::Avalonia.Controls.Border.BorderThicknessProperty;
-                        property_source_n_72.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                        property_source_n_72.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                     }
 
                     n_72.Setters.Add(property_source_n_72);
@@ -760,7 +760,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_74 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_74.Property = global::Avalonia.Controls.Decorator.PaddingProperty;
-                        property_source_n_74.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                        property_source_n_74.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                     }
 
                     n_74.Setters.Add(property_source_n_74);
@@ -768,7 +768,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_75 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_75.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                        property_source_n_75.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                        property_source_n_75.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                     }
 
                     n_75.Setters.Add(property_source_n_75);
@@ -776,7 +776,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_76 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_76.Property = global::Avalonia.Controls.Border.BorderThicknessProperty;
-                        property_source_n_76.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                        property_source_n_76.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                     }
 
                     n_76.Setters.Add(property_source_n_76);
@@ -796,7 +796,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_78 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_78.Property = global::Avalonia.Controls.Decorator.PaddingProperty;
-                        property_source_n_78.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                        property_source_n_78.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                     }
 
                     n_78.Setters.Add(property_source_n_78);
@@ -804,7 +804,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_79 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_79.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                        property_source_n_79.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                        property_source_n_79.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                     }
 
                     n_79.Setters.Add(property_source_n_79);
@@ -812,7 +812,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_80 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_80.Property = global::Avalonia.Controls.Border.BorderThicknessProperty;
-                        property_source_n_80.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                        property_source_n_80.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                     }
 
                     n_80.Setters.Add(property_source_n_80);
@@ -834,7 +834,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_82 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_82.Property = global::Avalonia.Controls.Decorator.PaddingProperty;
-                    property_source_n_82.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                    property_source_n_82.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                 }
 
                 n_82.Setters.Add(property_source_n_82);
@@ -842,7 +842,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_83 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_83.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                    property_source_n_83.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                    property_source_n_83.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                 }
 
                 n_83.Setters.Add(property_source_n_83);
@@ -862,7 +862,7 @@ namespace CompiledAvaloniaXaml
                     // resources in scope of each styled border, not copied now. The background
                     // follows along if that resource is later replaced. The key must match the
                     // resource name exactly, including case.
-                    parent_84.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("DarkCheckerBoard").ProvideValue(sp);
+                    parent_84.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("DarkCheckerBoard").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -872,7 +872,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_85 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_85.Property = global::Avalonia.Controls.Border.BorderThicknessProperty;
-                    property_source_n_85.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                    property_source_n_85.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                 }
 
                 n_85.Setters.Add(property_source_n_85);
@@ -890,7 +890,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_87 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_87.Property = global::Avalonia.Controls.Decorator.PaddingProperty;
-                        property_source_n_87.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                        property_source_n_87.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                     }
 
                     n_87.Setters.Add(property_source_n_87);
@@ -898,7 +898,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_88 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_88.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                        property_source_n_88.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                        property_source_n_88.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                     }
 
                     n_88.Setters.Add(property_source_n_88);
@@ -906,7 +906,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_89 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_89.Property = global::Avalonia.Controls.Border.BorderThicknessProperty;
-                        property_source_n_89.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                        property_source_n_89.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                     }
 
                     n_89.Setters.Add(property_source_n_89);
@@ -928,7 +928,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_91 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_91.Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty;
-                    property_source_n_91.Value = (object) new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
+                    property_source_n_91.Value = new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
                 }
 
                 n_91.Setters.Add(property_source_n_91);
@@ -936,7 +936,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_92 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_92.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                    property_source_n_92.Value = (object) new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
+                    property_source_n_92.Value = new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
                 }
 
                 n_92.Setters.Add(property_source_n_92);
@@ -946,7 +946,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_93);
                 {
                     parent_93.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
-                    parent_93.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"Transparent");
+                    parent_93.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "Transparent");
                 }
 
                 sp.PopParent();
@@ -958,7 +958,7 @@ namespace CompiledAvaloniaXaml
                 {
                     parent_94.Property = global::Avalonia.Controls.Primitives.TemplatedControl.FontSizeProperty;
                     sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                    parent_94.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
+                    parent_94.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -968,7 +968,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_95 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_95.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BorderThicknessProperty;
-                    property_source_n_95.Value = (object) new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
+                    property_source_n_95.Value = new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
                 }
 
                 n_95.Setters.Add(property_source_n_95);
@@ -993,7 +993,7 @@ namespace CompiledAvaloniaXaml
                 {
                     parent_97.Property = global::Avalonia.Controls.Presenters.ContentPresenter.BackgroundProperty;
                     sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                    parent_97.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeControlMidBrush").ProvideValue(sp);
+                    parent_97.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeControlMidBrush").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -1021,7 +1021,7 @@ namespace CompiledAvaloniaXaml
                 {
                     parent_99.Property = global::Avalonia.Controls.Presenters.ContentPresenter.BackgroundProperty;
                     sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                    parent_99.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeControlDarkBrush").ProvideValue(sp);
+                    parent_99.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeControlDarkBrush").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -1044,7 +1044,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_101 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_101.Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty;
-                    property_source_n_101.Value = (object) new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
+                    property_source_n_101.Value = new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
                 }
 
                 n_101.Setters.Add(property_source_n_101);
@@ -1052,7 +1052,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_102 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_102.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                    property_source_n_102.Value = (object) new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
+                    property_source_n_102.Value = new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
                 }
 
                 n_102.Setters.Add(property_source_n_102);
@@ -1063,7 +1063,7 @@ namespace CompiledAvaloniaXaml
                 {
                     parent_103.Property = global::Avalonia.Controls.Primitives.TemplatedControl.FontSizeProperty;
                     sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                    parent_103.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
+                    parent_103.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -1073,7 +1073,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_104 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_104.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BorderThicknessProperty;
-                    property_source_n_104.Value = (object) new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
+                    property_source_n_104.Value = new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
                 }
 
                 n_104.Setters.Add(property_source_n_104);
@@ -1094,7 +1094,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_106 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_106.Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty;
-                    property_source_n_106.Value = (object) new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
+                    property_source_n_106.Value = new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
                 }
 
                 n_106.Setters.Add(property_source_n_106);
@@ -1102,7 +1102,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_107 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_107.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                    property_source_n_107.Value = (object) new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
+                    property_source_n_107.Value = new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
                 }
 
                 n_107.Setters.Add(property_source_n_107);
@@ -1113,7 +1113,7 @@ namespace CompiledAvaloniaXaml
                 {
                     parent_108.Property = global::Avalonia.Controls.Primitives.TemplatedControl.FontSizeProperty;
                     sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                    parent_108.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
+                    parent_108.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -1123,7 +1123,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_109 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_109.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BorderThicknessProperty;
-                    property_source_n_109.Value = (object) new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
+                    property_source_n_109.Value = new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
                 }
 
                 n_109.Setters.Add(property_source_n_109);
@@ -1145,7 +1145,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_111 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_111.Property = global::Avalonia.Controls.Border.BorderThicknessProperty;
-                        property_source_n_111.Value = (object) new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
+                        property_source_n_111.Value = new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
                     }
 
                     n_111.Setters.Add(property_source_n_111);
@@ -1165,7 +1165,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_113 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_113.Property = global::Avalonia.Controls.Border.BorderThicknessProperty;
-                        property_source_n_113.Value = (object) new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
+                        property_source_n_113.Value = new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
                     }
 
                     n_113.Setters.Add(property_source_n_113);
@@ -1185,7 +1185,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_115 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_115.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                        property_source_n_115.Value = (object) new global::Avalonia.Thickness(left: 5d, top: 5d, right: 5d, bottom: 5d);
+                        property_source_n_115.Value = new global::Avalonia.Thickness(left: 5d, top: 5d, right: 5d, bottom: 5d);
                     }
 
                     n_115.Setters.Add(property_source_n_115);
@@ -1210,7 +1210,7 @@ namespace CompiledAvaloniaXaml
                         property_source_n_117.Property = global::Avalonia.Layout.Layoutable.WidthProperty;
                         // 8 px is the full grab width for a vertical splitter. Its height is left
                         // to the grid row it sits in.
-                        property_source_n_117.Value = (object)8d;
+                        property_source_n_117.Value = 8d;
                     }
 
                     n_117.Setters.Add(property_source_n_117);
@@ -1222,7 +1222,7 @@ namespace CompiledAvaloniaXaml
                         // template is applied, so every vertical splitter gets its own control
                         // tree rather than sharing one. sp is handed along so that the later build
                         // runs with this loading context.
-                        property_source_n_118.Value = (object) new global::Avalonia.Markup.Xaml.Templates.ControlTemplate(){Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, object>(XamlClosure_1.Build), sp)};
+                        property_source_n_118.Value = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate(){Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, object>(XamlClosure_1.Build), sp)};
                     }
 
                     n_118.Setters.Add(property_source_n_118);
@@ -1245,7 +1245,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_120);
                 {
                     parent_120.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
-                    parent_120.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"Transparent");
+                    parent_120.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "Transparent");
                 }
 
                 sp.PopParent();
@@ -1266,7 +1266,7 @@ namespace CompiledAvaloniaXaml
                         property_source_n_122.Property = global::Avalonia.Layout.Layoutable.HeightProperty;
                         // 8 px is the full grab height for a horizontal splitter, mirroring the 8
                         // px width of the vertical one.
-                        property_source_n_122.Value = (object)8d;
+                        property_source_n_122.Value = 8d;
                     }
 
                     n_122.Setters.Add(property_source_n_122);
@@ -1276,7 +1276,7 @@ namespace CompiledAvaloniaXaml
                         property_source_n_123.Property = global::Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty;
                         // Deferred the same way as the vertical splitter template: a fresh tree is
                         // built for every horizontal splitter the template is applied to.
-                        property_source_n_123.Value = (object) new global::Avalonia.Markup.Xaml.Templates.ControlTemplate(){Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, object>(XamlClosure_2.Build), sp)};
+                        property_source_n_123.Value = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate(){Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, object>(XamlClosure_2.Build), sp)};
                     }
 
                     n_123.Setters.Add(property_source_n_123);
@@ -1299,7 +1299,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_125);
                 {
                     parent_125.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
-                    parent_125.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"Transparent");
+                    parent_125.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "Transparent");
                 }
 
                 sp.PopParent();
@@ -1318,7 +1318,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_127 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_127.Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty;
-                        property_source_n_127.Value = (object) new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
+                        property_source_n_127.Value = new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
                     }
 
                     n_127.Setters.Add(property_source_n_127);
@@ -1326,7 +1326,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_128 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_128.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                        property_source_n_128.Value = (object) new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
+                        property_source_n_128.Value = new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
                     }
 
                     n_128.Setters.Add(property_source_n_128);
@@ -1334,7 +1334,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_129 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_129.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BorderThicknessProperty;
-                        property_source_n_129.Value = (object) new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
+                        property_source_n_129.Value = new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
                     }
 
                     n_129.Setters.Add(property_source_n_129);
@@ -1344,7 +1344,7 @@ namespace CompiledAvaloniaXaml
                         property_source_n_130.Property = global::Avalonia.Controls.Primitives.SelectingItemsControl.AutoScrollToSelectedItemProperty;
                         // When the selection changes, including from code or a binding, the list
                         // scrolls so the newly selected item comes into view.
-                        property_source_n_130.Value = (object)true;
+                        property_source_n_130.Value = true;
                     }
 
                     n_130.Setters.Add(property_source_n_130);
@@ -1364,7 +1364,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_132 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_132.Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty;
-                        property_source_n_132.Value = (object) new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
+                        property_source_n_132.Value = new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
                     }
 
                     n_132.Setters.Add(property_source_n_132);
@@ -1372,7 +1372,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_133 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_133.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                        property_source_n_133.Value = (object) new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
+                        property_source_n_133.Value = new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
                     }
 
                     n_133.Setters.Add(property_source_n_133);
@@ -1406,7 +1406,7 @@ namespace CompiledAvaloniaXaml
                         property_source_n_137.Property = global::Avalonia.Controls.Slider.IsSnapToTickEnabledProperty;
                         // With snapping on, the value moves only in TickFrequency steps, whether
                         // changed by drag or by keyboard.
-                        property_source_n_137.Value = (object)true;
+                        property_source_n_137.Value = true;
                     }
 
                     n_137.Setters.Add(property_source_n_137);
@@ -1417,7 +1417,7 @@ namespace CompiledAvaloniaXaml
                         // A snap step of 0.1. With a Minimum of 0, a drag ending at 0.437 settles
                         // on 0.4, and one ending at 0.46 settles on 0.5. A range from 0 to 1 gives
                         // 11 reachable values.
-                        property_source_n_138.Value = (object).1d;
+                        property_source_n_138.Value = .1d;
                     }
 
                     n_138.Setters.Add(property_source_n_138);
@@ -1438,7 +1438,7 @@ namespace CompiledAvaloniaXaml
                         // The panel holding this TabControl's tab items is built from the template
                         // below, once per control. It replaces the panel the theme would otherwise
                         // supply.
-                        property_source_n_140.Value = (object) new global::Avalonia.Markup.Xaml.Templates.ItemsPanelTemplate(){Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, object>(XamlClosure_3.Build), sp)};
+                        property_source_n_140.Value = new global::Avalonia.Markup.Xaml.Templates.ItemsPanelTemplate(){Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, object>(XamlClosure_3.Build), sp)};
                     }
 
                     n_140.Setters.Add(property_source_n_140);
@@ -1446,7 +1446,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_141 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_141.Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty;
-                        property_source_n_141.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                        property_source_n_141.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                     }
 
                     n_141.Setters.Add(property_source_n_141);
@@ -1454,7 +1454,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_142 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_142.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                        property_source_n_142.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                        property_source_n_142.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                     }
 
                     n_142.Setters.Add(property_source_n_142);
@@ -1476,7 +1476,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_144 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_144.Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty;
-                    property_source_n_144.Value = (object) new global::Avalonia.Thickness(left: 4d, top: 4d, right: 4d, bottom: 4d);
+                    property_source_n_144.Value = new global::Avalonia.Thickness(left: 4d, top: 4d, right: 4d, bottom: 4d);
                 }
 
                 n_144.Setters.Add(property_source_n_144);
@@ -1484,7 +1484,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_145 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_145.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                    property_source_n_145.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                    property_source_n_145.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                 }
 
                 n_145.Setters.Add(property_source_n_145);
@@ -1495,7 +1495,7 @@ namespace CompiledAvaloniaXaml
                 {
                     parent_146.Property = global::Avalonia.Controls.Primitives.TemplatedControl.FontSizeProperty;
                     sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                    parent_146.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
+                    parent_146.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -1524,7 +1524,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_149 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_149.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                    property_source_n_149.Value = (object) new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
+                    property_source_n_149.Value = new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
                 }
 
                 n_149.Setters.Add(property_source_n_149);
@@ -1538,7 +1538,7 @@ namespace CompiledAvaloniaXaml
                     // TextBlock is not a TemplatedControl, so this setter names TextBlock's own
                     // font size property. The value is bound to the FontSizeNormal resource and
                     // follows it when it changes.
-                    parent_150.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
+                    parent_150.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -1580,7 +1580,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_154 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_154.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                    property_source_n_154.Value = (object) new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
+                    property_source_n_154.Value = new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
                 }
 
                 n_154.Setters.Add(property_source_n_154);
@@ -1591,7 +1591,7 @@ namespace CompiledAvaloniaXaml
                 {
                     parent_155.Property = global::Avalonia.Controls.TextBlock.FontSizeProperty;
                     sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                    parent_155.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
+                    parent_155.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -1632,7 +1632,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_159 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_159.Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty;
-                    property_source_n_159.Value = (object) new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
+                    property_source_n_159.Value = new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
                 }
 
                 n_159.Setters.Add(property_source_n_159);
@@ -1640,7 +1640,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_160 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_160.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                    property_source_n_160.Value = (object) new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
+                    property_source_n_160.Value = new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
                 }
 
                 n_160.Setters.Add(property_source_n_160);
@@ -1651,7 +1651,7 @@ namespace CompiledAvaloniaXaml
                 {
                     parent_161.Property = global::Avalonia.Controls.Primitives.TemplatedControl.FontSizeProperty;
                     sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                    parent_161.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
+                    parent_161.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -1661,7 +1661,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_162 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_162.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BorderThicknessProperty;
-                    property_source_n_162.Value = (object) new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
+                    property_source_n_162.Value = new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
                 }
 
                 n_162.Setters.Add(property_source_n_162);
@@ -1679,7 +1679,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_164 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_164.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BorderThicknessProperty;
-                        property_source_n_164.Value = (object) new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
+                        property_source_n_164.Value = new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
                     }
 
                     n_164.Setters.Add(property_source_n_164);
@@ -1697,7 +1697,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_166 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_166.Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty;
-                        property_source_n_166.Value = (object) new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
+                        property_source_n_166.Value = new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
                     }
 
                     n_166.Setters.Add(property_source_n_166);
@@ -1705,7 +1705,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_167 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_167.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                        property_source_n_167.Value = (object) new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
+                        property_source_n_167.Value = new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
                     }
 
                     n_167.Setters.Add(property_source_n_167);
@@ -1713,7 +1713,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_168 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_168.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BorderThicknessProperty;
-                        property_source_n_168.Value = (object) new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
+                        property_source_n_168.Value = new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
                     }
 
                     n_168.Setters.Add(property_source_n_168);
@@ -1723,7 +1723,7 @@ namespace CompiledAvaloniaXaml
                         property_source_n_169.Property = global::Avalonia.Controls.TreeView.AutoScrollToSelectedItemProperty;
                         // Same scroll-into-view behaviour for TreeView.default when its selected
                         // item changes.
-                        property_source_n_169.Value = (object)true;
+                        property_source_n_169.Value = true;
                     }
 
                     n_169.Setters.Add(property_source_n_169);
@@ -1746,7 +1746,7 @@ namespace CompiledAvaloniaXaml
                         property_source_n_171.Property = global::Avalonia.Controls.ItemsControl.ItemsPanelProperty;
                         // Deferred like the splitter templates: each TabStrip gets its own panel
                         // instance when its template is applied.
-                        property_source_n_171.Value = (object) new global::Avalonia.Markup.Xaml.Templates.ItemsPanelTemplate(){Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, object>(XamlClosure_4.Build), sp)};
+                        property_source_n_171.Value = new global::Avalonia.Markup.Xaml.Templates.ItemsPanelTemplate(){Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV1(new global::System.Func<IServiceProvider, object>(XamlClosure_4.Build), sp)};
                     }
 
                     n_171.Setters.Add(property_source_n_171);
@@ -1773,7 +1773,7 @@ namespace CompiledAvaloniaXaml
                     sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     // Resolved per item at run time, so replacing ThemeBackgroundBrush recolours
                     // the tabs without rebuilding these styles.
-                    parent_173.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeBackgroundBrush").ProvideValue(sp);
+                    parent_173.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeBackgroundBrush").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -1786,7 +1786,7 @@ namespace CompiledAvaloniaXaml
                 {
                     parent_174.Property = global::Avalonia.Controls.Primitives.TemplatedControl.FontSizeProperty;
                     sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                    parent_174.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
+                    parent_174.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("FontSizeNormal").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -1799,7 +1799,7 @@ namespace CompiledAvaloniaXaml
                 {
                     parent_175.Property = global::Avalonia.Controls.Primitives.TemplatedControl.ForegroundProperty;
                     sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                    parent_175.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeForegroundLowBrush").ProvideValue(sp);
+                    parent_175.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeForegroundLowBrush").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -1817,7 +1817,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_177 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_177.Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty;
-                    property_source_n_177.Value = (object) new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
+                    property_source_n_177.Value = new global::Avalonia.Thickness(left: 2d, top: 2d, right: 2d, bottom: 2d);
                 }
 
                 n_177.Setters.Add(property_source_n_177);
@@ -1825,7 +1825,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_178 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_178.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                    property_source_n_178.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                    property_source_n_178.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                 }
 
                 n_178.Setters.Add(property_source_n_178);
@@ -1849,7 +1849,7 @@ namespace CompiledAvaloniaXaml
                     sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
                     // Hover colour for unselected items. The later :selected styles override it
                     // whenever the item is also selected.
-                    parent_180.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeAccentBrush3").ProvideValue(sp);
+                    parent_180.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeAccentBrush3").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -1875,7 +1875,7 @@ namespace CompiledAvaloniaXaml
                 {
                     parent_182.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
                     sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                    parent_182.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeAccentBrush2").ProvideValue(sp);
+                    parent_182.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeAccentBrush2").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -1903,7 +1903,7 @@ namespace CompiledAvaloniaXaml
                 {
                     parent_184.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
                     sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                    parent_184.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeAccentBrush2").ProvideValue(sp);
+                    parent_184.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeAccentBrush2").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -1927,7 +1927,7 @@ namespace CompiledAvaloniaXaml
                 {
                     parent_186.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
                     sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                    parent_186.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeAccentBrush2").ProvideValue(sp);
+                    parent_186.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeAccentBrush2").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -1954,7 +1954,7 @@ namespace CompiledAvaloniaXaml
                 {
                     parent_188.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
                     sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                    parent_188.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeAccentBrush2").ProvideValue(sp);
+                    parent_188.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeAccentBrush2").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -1979,7 +1979,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_190);
                 {
                     parent_190.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
-                    parent_190.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"Transparent");
+                    parent_190.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "Transparent");
                 }
 
                 sp.PopParent();
@@ -1988,7 +1988,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_191 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_191.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BorderThicknessProperty;
-                    property_source_n_191.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                    property_source_n_191.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                 }
 
                 n_191.Setters.Add(property_source_n_191);
@@ -1996,7 +1996,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_192 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_192.Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty;
-                    property_source_n_192.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                    property_source_n_192.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                 }
 
                 n_192.Setters.Add(property_source_n_192);
@@ -2004,7 +2004,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_193 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_193.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                    property_source_n_193.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                    property_source_n_193.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                 }
 
                 n_193.Setters.Add(property_source_n_193);
@@ -2028,7 +2028,7 @@ namespace CompiledAvaloniaXaml
                 {
                     parent_195.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
                     sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                    parent_195.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeAccentBrush3").ProvideValue(sp);
+                    parent_195.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeAccentBrush3").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -2056,7 +2056,7 @@ namespace CompiledAvaloniaXaml
                 {
                     parent_197.Property = global::Avalonia.Controls.Shapes.Shape.FillProperty;
                     sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                    parent_197.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeForegroundLowBrush").ProvideValue(sp);
+                    parent_197.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeForegroundLowBrush").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -2083,7 +2083,7 @@ namespace CompiledAvaloniaXaml
                 {
                     parent_199.Property = global::Avalonia.Controls.Shapes.Shape.FillProperty;
                     sp.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                    parent_199.Value = (Avalonia.Data.IBinding)new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeForegroundLowBrush").ProvideValue(sp);
+                    parent_199.Value = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ThemeForegroundLowBrush").ProvideValue(sp);
                     sp.ProvideTargetProperty = null;
                 }
 
@@ -2110,7 +2110,7 @@ namespace CompiledAvaloniaXaml
                     // #10000000. The alpha byte 0x10 is 16/255, about 6 %, which gives a faint
                     // inner edge. The string is parsed once, when this method runs, so a malformed
                     // value fails here rather than when a border is drawn.
-                    property_source_n_201.Value = (object)global::Avalonia.Media.BoxShadows.Parse("inset 0 0 2 2 #10000000");
+                    property_source_n_201.Value = global::Avalonia.Media.BoxShadows.Parse("inset 0 0 2 2 #10000000");
                 }
 
                 n_201.Setters.Add(property_source_n_201);
@@ -2128,7 +2128,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_203 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_203.Property = global::Avalonia.Controls.Decorator.PaddingProperty;
-                    property_source_n_203.Value = (object) new global::Avalonia.Thickness(left: 5d, top: 5d, right: 5d, bottom: 5d);
+                    property_source_n_203.Value = new global::Avalonia.Thickness(left: 5d, top: 5d, right: 5d, bottom: 5d);
                 }
 
                 n_203.Setters.Add(property_source_n_203);
@@ -2136,7 +2136,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_204 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_204.Property = global::Avalonia.Controls.Border.CornerRadiusProperty;
-                    property_source_n_204.Value = (object) new global::Avalonia.CornerRadius(topLeft: 5d, topRight: 5d, bottomRight: 5d, bottomLeft: 5d);
+                    property_source_n_204.Value = new global::Avalonia.CornerRadius(topLeft: 5d, topRight: 5d, bottomRight: 5d, bottomLeft: 5d);
                 }
 
                 n_204.Setters.Add(property_source_n_204);
@@ -2146,7 +2146,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_205);
                 {
                     parent_205.Property = global::Avalonia.Controls.Border.BackgroundProperty;
-                    parent_205.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"White");
+                    parent_205.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "White");
                 }
 
                 sp.PopParent();
@@ -2211,7 +2211,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_212 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_212.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BorderThicknessProperty;
-                        property_source_n_212.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                        property_source_n_212.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                     }
 
                     n_212.Setters.Add(property_source_n_212);
@@ -2234,7 +2234,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_214 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_214.Property = global::Avalonia.Controls.Presenters.ContentPresenter.BorderThicknessProperty;
-                    property_source_n_214.Value = (object) new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
+                    property_source_n_214.Value = new global::Avalonia.Thickness(left: 1d, top: 1d, right: 1d, bottom: 1d);
                 }
 
                 n_214.Setters.Add(property_source_n_214);
@@ -2248,7 +2248,7 @@ namespace CompiledAvaloniaXaml
                     // divider, the scrollbar repeat buttons and the scrollbar grid. Each is parsed
                     // into a separate brush. A six-digit hex has no alpha byte, so the colour is
                     // fully opaque.
-                    parent_215.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"#E2E5F3");
+                    parent_215.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "#E2E5F3");
                 }
 
                 sp.PopParent();
@@ -2257,7 +2257,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_216 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_216.Property = global::Avalonia.Layout.Layoutable.MarginProperty;
-                    property_source_n_216.Value = (object) new global::Avalonia.Thickness(left: 8d, top: 8d, right: 8d, bottom: 8d);
+                    property_source_n_216.Value = new global::Avalonia.Thickness(left: 8d, top: 8d, right: 8d, bottom: 8d);
                 }
 
                 n_216.Setters.Add(property_source_n_216);
@@ -2284,7 +2284,7 @@ namespace CompiledAvaloniaXaml
                     // side. In a cell 100 px wide it becomes 104 px wide and starts at x = −2. Its
                     // 1 px top line therefore reaches past the cell edges rather than stopping
                     // short of them.
-                    property_source_n_218.Value = (object) new global::Avalonia.Thickness(left: -2d, top: -2d, right: -2d, bottom: -2d);
+                    property_source_n_218.Value = new global::Avalonia.Thickness(left: -2d, top: -2d, right: -2d, bottom: -2d);
                 }
 
                 n_218.Setters.Add(property_source_n_218);
@@ -2294,7 +2294,7 @@ namespace CompiledAvaloniaXaml
                     property_source_n_219.Property = global::Avalonia.Controls.Border.BorderThicknessProperty;
                     // Only the top edge has thickness, so the title border draws a single 1 px
                     // divider line and no box.
-                    property_source_n_219.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 1d, right: 0d, bottom: 0d);
+                    property_source_n_219.Value = new global::Avalonia.Thickness(left: 0d, top: 1d, right: 0d, bottom: 0d);
                 }
 
                 n_219.Setters.Add(property_source_n_219);
@@ -2304,7 +2304,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_220);
                 {
                     parent_220.Property = global::Avalonia.Controls.Border.BorderBrushProperty;
-                    parent_220.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"#E2E5F3");
+                    parent_220.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "#E2E5F3");
                 }
 
                 sp.PopParent();
@@ -2353,7 +2353,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_225);
                 {
                     parent_225.Property = global::Avalonia.Controls.TextBlock.ForegroundProperty;
-                    parent_225.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"#819FFF");
+                    parent_225.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "#819FFF");
                 }
 
                 sp.PopParent();
@@ -2388,7 +2388,7 @@ namespace CompiledAvaloniaXaml
                         // Same two stops and offsets as the ToolBoxButton foreground, but built as
                         // a separate brush instance, so changing one gradient leaves the other as
                         // it is.
-                        property_source_n_228.Value = (object)new global::Avalonia.Media.LinearGradientBrush()
+                        property_source_n_228.Value = new global::Avalonia.Media.LinearGradientBrush()
                         {
                             GradientStops =
                             {
@@ -2426,7 +2426,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_230);
                 {
                     parent_230.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
-                    parent_230.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"#E2E5F3");
+                    parent_230.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "#E2E5F3");
                 }
 
                 sp.PopParent();
@@ -2449,7 +2449,7 @@ namespace CompiledAvaloniaXaml
                 {
                     // Grid is a Panel, so its background is set through Panel's property.
                     parent_232.Property = global::Avalonia.Controls.Panel.BackgroundProperty;
-                    parent_232.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"#E2E5F3");
+                    parent_232.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "#E2E5F3");
                 }
 
                 sp.PopParent();
@@ -2471,7 +2471,7 @@ namespace CompiledAvaloniaXaml
                         // A selected units item's presenter takes the same blue gradient as a
                         // hovered one in the next style. The two states look alike, and the white
                         // text styles further down keep the labels readable on it.
-                        property_source_n_234.Value = (object)new global::Avalonia.Media.LinearGradientBrush()
+                        property_source_n_234.Value = new global::Avalonia.Media.LinearGradientBrush()
                         {
                             GradientStops =
                             {
@@ -2506,7 +2506,7 @@ namespace CompiledAvaloniaXaml
                         property_source_n_236.Property = global::Avalonia.Controls.Presenters.ContentPresenter.BackgroundProperty;
                         // A hovered units item gets the same gradient as a selected item, again as
                         // a separate brush instance.
-                        property_source_n_236.Value = (object)new global::Avalonia.Media.LinearGradientBrush()
+                        property_source_n_236.Value = new global::Avalonia.Media.LinearGradientBrush()
                         {
                             GradientStops =
                             {
@@ -2545,7 +2545,7 @@ namespace CompiledAvaloniaXaml
                     // White text for the selected item. This style is added after the plain units
                     // TextBlock style, so for the selected item only, it overrides the #819FFF set
                     // there.
-                    parent_238.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"#FFFFFF");
+                    parent_238.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "#FFFFFF");
                 }
 
                 sp.PopParent();
@@ -2569,7 +2569,7 @@ namespace CompiledAvaloniaXaml
                     parent_240.Property = global::Avalonia.Controls.TextBlock.ForegroundProperty;
                     // White text for the hovered item, overriding #819FFF in the same way as the
                     // selected case.
-                    parent_240.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"#FFFFFF");
+                    parent_240.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "#FFFFFF");
                 }
 
                 sp.PopParent();
@@ -2594,7 +2594,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_242);
                 {
                     parent_242.Property = global::Avalonia.Controls.Border.BorderBrushProperty;
-                    parent_242.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"#FFFFFF");
+                    parent_242.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "#FFFFFF");
                 }
 
                 sp.PopParent();
@@ -2603,7 +2603,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_243 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_243.Property = global::Avalonia.Visual.OpacityProperty;
-                    property_source_n_243.Value = (object).85d;
+                    property_source_n_243.Value = .85d;
                 }
 
                 n_243.Setters.Add(property_source_n_243);
@@ -2626,7 +2626,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_245);
                 {
                     parent_245.Property = global::Avalonia.Controls.Border.BorderBrushProperty;
-                    parent_245.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"#FFFFFF");
+                    parent_245.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "#FFFFFF");
                 }
 
                 sp.PopParent();
@@ -2635,7 +2635,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_246 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_246.Property = global::Avalonia.Visual.OpacityProperty;
-                    property_source_n_246.Value = (object).85d;
+                    property_source_n_246.Value = .85d;
                 }
 
                 n_246.Setters.Add(property_source_n_246);
@@ -2656,7 +2656,7 @@ namespace CompiledAvaloniaXaml
                     var property_source_n_248 = new global::Avalonia.Styling.Setter();
                     {
                         property_source_n_248.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
-                        property_source_n_248.Value = (object)new global::Avalonia.Media.LinearGradientBrush()
+                        property_source_n_248.Value = new global::Avalonia.Media.LinearGradientBrush()
                         {
                             GradientStops =
                             {
@@ -2697,7 +2697,7 @@ namespace CompiledAvaloniaXaml
                         // Same stops as the general scrollbar thumb and the HomePageButton
                         // foreground. Each is a new brush object, so editing one of the three
                         // leaves the other two unchanged.
-                        property_source_n_250.Value = (object)new global::Avalonia.Media.LinearGradientBrush()
+                        property_source_n_250.Value = new global::Avalonia.Media.LinearGradientBrush()
                         {
                             GradientStops =
                             {
@@ -2735,7 +2735,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_252);
                 {
                     parent_252.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
-                    parent_252.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"Transparent");
+                    parent_252.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "Transparent");
                 }
 
                 sp.PopParent();
@@ -2760,7 +2760,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_255 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_255.Property = global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty;
-                    property_source_n_255.Value = (object) new global::Avalonia.Thickness(left: 5d, top: 5d, right: 5d, bottom: 5d);
+                    property_source_n_255.Value = new global::Avalonia.Thickness(left: 5d, top: 5d, right: 5d, bottom: 5d);
                 }
 
                 n_255.Setters.Add(property_source_n_255);
@@ -2770,7 +2770,7 @@ namespace CompiledAvaloniaXaml
                 {
                     // Gradient used as the text colour. It is laid out over the content area, so
                     // longer text spans more of the blend than short text.
-                    property_source_n_256.Value = (object)new global::Avalonia.Media.LinearGradientBrush()
+                    property_source_n_256.Value = new global::Avalonia.Media.LinearGradientBrush()
                     {
                         GradientStops =
                         {
@@ -2815,7 +2815,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_259 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_259.Property = global::Avalonia.Controls.Border.CornerRadiusProperty;
-                    property_source_n_259.Value = (object) new global::Avalonia.CornerRadius(topLeft: 5d, topRight: 5d, bottomRight: 5d, bottomLeft: 5d);
+                    property_source_n_259.Value = new global::Avalonia.CornerRadius(topLeft: 5d, topRight: 5d, bottomRight: 5d, bottomLeft: 5d);
                 }
 
                 n_259.Setters.Add(property_source_n_259);
@@ -2823,7 +2823,7 @@ namespace CompiledAvaloniaXaml
                 var property_source_n_260 = new global::Avalonia.Styling.Setter();
                 {
                     property_source_n_260.Property = global::Avalonia.Controls.Border.BorderThicknessProperty;
-                    property_source_n_260.Value = (object) new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
+                    property_source_n_260.Value = new global::Avalonia.Thickness(left: 0d, top: 0d, right: 0d, bottom: 0d);
                 }
 
                 n_260.Setters.Add(property_source_n_260);
@@ -2833,7 +2833,7 @@ namespace CompiledAvaloniaXaml
                 sp.PushParent(parent_261);
                 {
                     parent_261.Property = global::Avalonia.Controls.Border.BackgroundProperty;
-                    parent_261.Value = (global::Avalonia.Media.IBrush)(object)new global::Avalonia.Media.BrushConverter().ConvertFrom(context: (global::System.ComponentModel.ITypeDescriptorContext)sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: (string)(object)"White");
+                    parent_261.Value = new global::Avalonia.Media.BrushConverter().ConvertFrom(context: sp, culture: global::System.Globalization.CultureInfo.InvariantCulture, value: "White");
                 }
 
                 sp.PopParent();
