@@ -191,7 +191,7 @@ namespace SmartBook.Models
                     return;
                 }
 
-                foreach (EnglsihBookContent content in Content.Units)
+                foreach (EnglishBookContent content in Content.Units)
                 {
                     ResourceManager rm = new ResourceManager(ResourceType.UnitImagesResource, Assembly.GetExecutingAssembly());
                     byte[] imageContent = rm.GetObject(content.Image) as byte[];
@@ -332,7 +332,7 @@ namespace SmartBook.Models
             // Cleared first so that loading the book again does not duplicate the table of
             // contents.
             App.ToolContext.CurrentBook.BookContents.Clear();
-            foreach (EnglsihBookContent content in Content.Units)
+            foreach (EnglishBookContent content in Content.Units)
             {
                 BookContentModel cont = new BookContentModel();
                 cont.Content = content.Title;
@@ -348,13 +348,13 @@ namespace SmartBook.Models
         /// Walks the tree depth-first, so sub-entries follow their parent in reading order. Each
         /// level adds 5 to the indent: 10, then 15, then 20. A null or empty list ends that branch.
         /// </summary>
-        private void FillInner(List<EnglsihBookContent> contents, double margLeft)
+        private void FillInner(List<EnglishBookContent> contents, double margLeft)
         {
             if (contents == null || !contents.Any())
             {
                 return;
             }
-            foreach (EnglsihBookContent content in contents)
+            foreach (EnglishBookContent content in contents)
             {
                 BookContentModel cont = new BookContentModel();
                 cont.Content = content.Title;

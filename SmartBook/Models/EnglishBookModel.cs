@@ -7,6 +7,6 @@ namespace SmartBook.Models
     /// </summary>
     public class EnglishBookModel
     {
-        public List<EnglsihBookContent> Units { get; set; } = new List<EnglsihBookContent>();
+        public List<EnglishBookContent> Units { get; set; } = new List<EnglishBookContent>();
     }
 }

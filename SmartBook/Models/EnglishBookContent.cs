@@ -6,12 +6,12 @@ namespace SmartBook.Models
     /// <summary>
     /// One unit of units.json; ExtrasContent holds its sub-entries.
     /// </summary>
-    public class EnglsihBookContent
+    public class EnglishBookContent
     {
         public string Title { get; set; }
         public int Page { get; set; }
         public string Image { get; set; }
         public Bitmap ImageBitmap { get; set; }
-        public List<EnglsihBookContent> ExtrasContent { get; set; }
+        public List<EnglishBookContent> ExtrasContent { get; set; }
     }
 }
