@@ -41,10 +41,10 @@ namespace SmartBook.Models
         public EnglishBookModel Content = new EnglishBookModel();
         public List<Question> BookQuestions = new List<Question>();
         public List<ActivityModel> BookActivities = new List<ActivityModel>();
-        public string _bookDirectory { get; }
+        public string BookDirectory { get; }
         public BookModel(string bookDirectory)
         {
-            _bookDirectory = bookDirectory;           
+            BookDirectory = bookDirectory;
         }
 
         public bool LoadBook()
@@ -57,7 +57,7 @@ namespace SmartBook.Models
             // With no book directory, every definition file is read from the embedded JSON
             // resources; otherwise from the files of the same names in that directory, a missing
             // file counting as an absent resource.
-            if (string.IsNullOrEmpty(_bookDirectory))
+            if (string.IsNullOrEmpty(BookDirectory))
             {
                 ResourceManager rm = new ResourceManager(ResourceType.JsonResource, Assembly.GetExecutingAssembly());
                 mainJson = GetResourceObject(rm.GetObject("main.json"));
@@ -70,7 +70,7 @@ namespace SmartBook.Models
             {
                 byte[] ReadFile(string name)
                 {
-                    string path = Path.Combine(_bookDirectory, name);
+                    string path = Path.Combine(BookDirectory, name);
                     return File.Exists(path) ? File.ReadAllBytes(path) : null;
                 }
 
