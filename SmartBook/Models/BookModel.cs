@@ -199,8 +199,7 @@ namespace SmartBook.Models
                     {
                         using (MemoryStream stream = new MemoryStream(imageContent))
                         {
-                            var bitmap = new Bitmap(stream);
-                            content.ImageBitmap = bitmap;
+                            content.ImageBitmap = new Bitmap(stream);
                         }
                     }
                 }

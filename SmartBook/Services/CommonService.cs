@@ -249,12 +249,12 @@ namespace SmartBook.Services
                 if (newImage.Height > newImage.Width)
                 {
                     newHeight = largestSide;
-                    newWidth = (int) (((double) largestSide / (double) newImage.Height) * (double) newImage.Width);
+                    newWidth = (int) ((double) largestSide / newImage.Height * newImage.Width);
                 }
                 else
                 {
                     newWidth = largestSide;
-                    newHeight = (int) (((double) largestSide / (double) newImage.Width) * (double) newImage.Height);
+                    newHeight = (int) ((double) largestSide / newImage.Width * newImage.Height);
                 }
 
                 using (System.Drawing.Bitmap resizedImage = ResizeImage(newImage, newWidth, newHeight))
